@@ -74,7 +74,7 @@ namespace Tests
                 GridItem size = root.GridItems.Cast<GridItem>().Single(c => c.Label == "Размер");
                 GridItem width = size.GridItems.Cast<GridItem>().Single(i => i.Label == "Ширина");
                 width.PropertyDescriptor.SetValue(grid.SelectedObject, "100");
-                Assert.Equal("100", shown.widthParm);
+                Assert.Equal("100", shown.widthParam);
             }
         }
     }

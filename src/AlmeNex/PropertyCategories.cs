@@ -16,7 +16,7 @@ namespace AlmeNex
         [Description("Ширина элемента")]
         [Category("Размер")]
         [DisplayName("Ширина")]
-        public string widthParm
+        public string widthParam
         {
             get { return width; }
             set { width = value; }
