@@ -58,10 +58,9 @@ namespace AlmeNex
         private void Control_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             //выбранная стрелка
-            object o = Control.SelectedItem;
             // SelectedItem is null when the selection is cleared; as string then gives null, no
             // case matches and IdForm2 keeps its value.
-            string s = o as string;
+            string s = Control.SelectedItem as string;
 
             // Case texts must match the designer item texts exactly, or a renamed item silently
             // stops setting IdForm2.
@@ -94,8 +93,7 @@ namespace AlmeNex
         private void Speed_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             //выбранная часть
-            object o = Speed.SelectedItem;
-            string s = o as string;
+            string s = Speed.SelectedItem as string;
 
             switch (s)
             {
@@ -116,8 +114,7 @@ namespace AlmeNex
         private void Time_SelectedIndexChanged_1(object sender, EventArgs e)
         {
             //выбранная часть
-            object o = Time.SelectedItem;
-            string s = o as string;
+            string s = Time.SelectedItem as string;
 
             // Each pick overwrites IdForm2, and only the last selection in either list reaches
             // Ok_Click.
